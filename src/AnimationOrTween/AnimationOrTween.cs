@@ -1,0 +1,51 @@
+namespace AnimationOrTween
+{
+    /// <summary>
+    /// Negative, zero and positive values stand for reverse, toggle and forward play.
+    /// </summary>
+    public enum Direction
+    {
+        Reverse = -1,
+        Toggle = 0,
+        Forward = 1,
+    }
+
+    /// <summary>
+    /// The sign matches Direction: -1 disables after reverse play, 1 after forward play.
+    /// </summary>
+    public enum DisableCondition
+    {
+        DisableAfterReverse = -1,
+        DoNotDisable = 0,
+        DisableAfterForward = 1,
+    }
+
+    public enum EnableCondition
+    {
+        DoNothing = 0,
+        EnableThenPlay = 1,
+        IgnoreDisabledState = 2,
+    }
+
+    /// <summary>
+    /// Values are explicit, so triggers stored as integers keep their meaning if entries are
+    /// reordered.
+    /// </summary>
+    public enum Trigger
+    {
+        OnClick = 0,
+        OnHover = 1,
+        OnPress = 2,
+        OnHoverTrue = 3,
+        OnHoverFalse = 4,
+        OnPressTrue = 5,
+        OnPressFalse = 6,
+        OnActivate = 7,
+        OnActivateTrue = 8,
+        OnActivateFalse = 9,
+        OnDoubleClick = 10,
+        OnSelect = 11,
+        OnSelectTrue = 12,
+        OnSelectFalse = 13,
+    }
+}
