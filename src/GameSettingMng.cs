@@ -555,7 +555,7 @@ public class GameSettingMng : MonoBehaviour
     public static string sItemStrengthProductDetaile01_03Defo = "无论多笨拙也能画出完美图画。\n女王专用。\n(女王庭院生产力200倍)       ";
 
     public static string sItemStrengthProductDetaile02_01Defo = "印刷机械可以安全运转。\n工人定时下班。\n(扑克兵工厂生产力2倍)           ";
-    public static string sItemStrengthProductDetaile02_02Defo = "印刷机械运转速度加快。\n工人下班乘末班车。\n(贤者之石生产力20倍)       ";
+    public static string sItemStrengthProductDetaile02_02Defo = "印刷机械运转速度加快。\n工人下班乘末班车。\n(扑克兵工厂生产力20倍)       ";
     public static string sItemStrengthProductDetaile02_03Defo = "印刷机械无休止地工作。\n工人回不去家。\n(扑克兵工厂生产力200倍)          ";
 
     public static string sItemStrengthProductDetaile03_01Defo = "可以挖土。\n(扑克兵炭矿生产力2倍)       ";

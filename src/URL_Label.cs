@@ -16,6 +16,6 @@ public class URL_Label : MonoBehaviour {
 		string url = uiLabel.GetUrlAtPosition(UICamera.lastWorldPosition);
 
 		Debug.Log( "Clicked on: " + url);
-		Application.OpenURL(url);
+		if (!string.IsNullOrEmpty(url)) Application.OpenURL(url);
 	}
 }

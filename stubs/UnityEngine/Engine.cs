@@ -22,16 +22,13 @@ namespace UnityEngine
 
     public static class Application
     {
-        /// <summary>The addresses opened so far, in order: there is no browser to hand them to.</summary>
+        /// <summary>The addresses asked for so far, in order, empty ones too: there is no browser to hand them to.</summary>
         public static readonly List<string> openedURLs = new List<string>();
 
         public static void OpenURL(string url)
         {
-            if (!string.IsNullOrEmpty(url))
-            {
-                openedURLs.Add(url);
-                System.Console.WriteLine("Opened " + url);
-            }
+            openedURLs.Add(url);
+            System.Console.WriteLine("Opened " + url);
         }
     }
 
