@@ -31,6 +31,7 @@ public class CardAndLinkTests
         scene.tap("5.5 -1.5");
         Assert.Equal("https://two.example/", Application.openedURLs.Last());
 
+        // a click beside every link finds no address, and opens none, not even an empty one
         scene.tap("1 0");
         scene.tap("7 -1");
         Assert.Equal(iOpened + 1, Application.openedURLs.Count);
