@@ -657,11 +657,9 @@ public class GameSettingMng : MonoBehaviour
         // Writes the first-play date only once; later launches keep the first value.
         if (!PlayerPrefs.HasKey("gameStart"))
         {
-            DateTime dt = DateTime.Now;
-
             // Saved as minutes-resolution local time text in the fixed "yyyy/MM/dd HH:mm" pattern;
             // anything that reads it back must parse that same pattern.
-            PlayerPrefs.SetString("gameStart", dt.ToString("yyyy/MM/dd HH:mm"));
+            PlayerPrefs.SetString("gameStart", DateTime.Now.ToString("yyyy/MM/dd HH:mm"));
         }
     }
 
@@ -820,8 +818,7 @@ public class GameSettingMng : MonoBehaviour
                     {
                         // Rounds to two decimals, so a very small rate such as 0.004 comes out as
                         // 0.
-                        double dFixItemPri = ToHalfAdjust((dAddFixSecoundMobProLv01 * double.Parse(PlayerPrefs.GetString("ExitEffect"))), 2);
-                        dAddFixSecoundMobProLv01 = dFixItemPri;
+                        dAddFixSecoundMobProLv01 = ToHalfAdjust(dAddFixSecoundMobProLv01 * double.Parse(PlayerPrefs.GetString("ExitEffect")), 2);
                     }
                 }
                 else
@@ -849,8 +846,7 @@ public class GameSettingMng : MonoBehaviour
                     }
                     if (PlayerPrefs.HasKey("ExitEffect"))
                     {
-                        double dFixItemPri = ToHalfAdjust((dAddFixSecoundMobProLv02 * double.Parse(PlayerPrefs.GetString("ExitEffect"))), 2);
-                        dAddFixSecoundMobProLv02 = dFixItemPri;
+                        dAddFixSecoundMobProLv02 = ToHalfAdjust(dAddFixSecoundMobProLv02 * double.Parse(PlayerPrefs.GetString("ExitEffect")), 2);
                     }
                 }
                 else
@@ -872,8 +868,7 @@ public class GameSettingMng : MonoBehaviour
                     }
                     if (PlayerPrefs.HasKey("ExitEffect"))
                     {
-                        double dFixItemPri = ToHalfAdjust((dAddFixSecoundMobProLv03 * double.Parse(PlayerPrefs.GetString("ExitEffect"))), 2);
-                        dAddFixSecoundMobProLv03 = dFixItemPri;
+                        dAddFixSecoundMobProLv03 = ToHalfAdjust(dAddFixSecoundMobProLv03 * double.Parse(PlayerPrefs.GetString("ExitEffect")), 2);
                     }
                 }
                 else
@@ -895,8 +890,7 @@ public class GameSettingMng : MonoBehaviour
                     }
                     if (PlayerPrefs.HasKey("ExitEffect"))
                     {
-                        double dFixItemPri = ToHalfAdjust((dAddFixSecoundMobProLv04 * double.Parse(PlayerPrefs.GetString("ExitEffect"))), 2);
-                        dAddFixSecoundMobProLv04 = dFixItemPri;
+                        dAddFixSecoundMobProLv04 = ToHalfAdjust(dAddFixSecoundMobProLv04 * double.Parse(PlayerPrefs.GetString("ExitEffect")), 2);
                     }
                 }
                 else
@@ -918,8 +912,7 @@ public class GameSettingMng : MonoBehaviour
                     }
                     if (PlayerPrefs.HasKey("ExitEffect"))
                     {
-                        double dFixItemPri = ToHalfAdjust((dAddFixSecoundMobProLv05 * double.Parse(PlayerPrefs.GetString("ExitEffect"))), 2);
-                        dAddFixSecoundMobProLv05 = dFixItemPri;
+                        dAddFixSecoundMobProLv05 = ToHalfAdjust(dAddFixSecoundMobProLv05 * double.Parse(PlayerPrefs.GetString("ExitEffect")), 2);
                     }
                 }
                 else
@@ -941,8 +934,7 @@ public class GameSettingMng : MonoBehaviour
                     }
                     if (PlayerPrefs.HasKey("ExitEffect"))
                     {
-                        double dFixItemPri = ToHalfAdjust((dAddFixSecoundMobProLv06 * double.Parse(PlayerPrefs.GetString("ExitEffect"))), 2);
-                        dAddFixSecoundMobProLv06 = dFixItemPri;
+                        dAddFixSecoundMobProLv06 = ToHalfAdjust(dAddFixSecoundMobProLv06 * double.Parse(PlayerPrefs.GetString("ExitEffect")), 2);
                     }
                 }
                 else
@@ -964,8 +956,7 @@ public class GameSettingMng : MonoBehaviour
                     }
                     if (PlayerPrefs.HasKey("ExitEffect"))
                     {
-                        double dFixItemPri = ToHalfAdjust((dAddFixSecoundMobProLv07 * double.Parse(PlayerPrefs.GetString("ExitEffect"))), 2);
-                        dAddFixSecoundMobProLv07 = dFixItemPri;
+                        dAddFixSecoundMobProLv07 = ToHalfAdjust(dAddFixSecoundMobProLv07 * double.Parse(PlayerPrefs.GetString("ExitEffect")), 2);
                     }
                 }
                 else
@@ -987,8 +978,7 @@ public class GameSettingMng : MonoBehaviour
                     }
                     if (PlayerPrefs.HasKey("ExitEffect"))
                     {
-                        double dFixItemPri = ToHalfAdjust((dAddFixSecoundMobProLv08 * double.Parse(PlayerPrefs.GetString("ExitEffect"))), 2);
-                        dAddFixSecoundMobProLv08 = dFixItemPri;
+                        dAddFixSecoundMobProLv08 = ToHalfAdjust(dAddFixSecoundMobProLv08 * double.Parse(PlayerPrefs.GetString("ExitEffect")), 2);
                     }
                 }
                 else
@@ -1010,8 +1000,7 @@ public class GameSettingMng : MonoBehaviour
                     }
                     if (PlayerPrefs.HasKey("ExitEffect"))
                     {
-                        double dFixItemPri = ToHalfAdjust((dAddFixSecoundMobProLv09 * double.Parse(PlayerPrefs.GetString("ExitEffect"))), 2);
-                        dAddFixSecoundMobProLv09 = dFixItemPri;
+                        dAddFixSecoundMobProLv09 = ToHalfAdjust(dAddFixSecoundMobProLv09 * double.Parse(PlayerPrefs.GetString("ExitEffect")), 2);
                     }
                 }
                 else
@@ -1033,8 +1022,7 @@ public class GameSettingMng : MonoBehaviour
                     }
                     if (PlayerPrefs.HasKey("ExitEffect"))
                     {
-                        double dFixItemPri = ToHalfAdjust((dAddFixSecoundMobProLv10 * double.Parse(PlayerPrefs.GetString("ExitEffect"))), 2);
-                        dAddFixSecoundMobProLv10 = dFixItemPri;
+                        dAddFixSecoundMobProLv10 = ToHalfAdjust(dAddFixSecoundMobProLv10 * double.Parse(PlayerPrefs.GetString("ExitEffect")), 2);
                     }
                 }
                 else
