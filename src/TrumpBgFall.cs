@@ -26,7 +26,7 @@ public class TrumpBgFall : MonoBehaviour {
 		if (bTweenFlg) {
 			bTweenFlg = false;
 			setPosX();
-			setDuray();
+			setDuration();
 			
 			twpObj.ResetToBeginning ();
 			twpObj.PlayForward ();
@@ -37,22 +37,21 @@ public class TrumpBgFall : MonoBehaviour {
 	
 	void setPosX(){
 		if (!bTweenFlg) {
-			float xx;
+			float posx;
 			if(gameObject.name == "TrumpBgFall"){
 				// Both branches use the same range, so the object's name does not change the
 				// result.
-				xx = Random.Range(-270f, -185f);
+				posx = Random.Range(-270f, -185f);
 			} else {
-				xx = Random.Range(- 270f, -185f);
+				posx = Random.Range(- 270f, -185f);
 			}
-			twpObj.from = new Vector3(xx, fPosy, 0f);
+			twpObj.from = new Vector3(posx, fPosy, 0f);
 		}
 	}
 	
-	void setDuray(){
+	void setDuration(){
 		if (!bTweenFlg) {
-			float duray = Random.Range(0.5f, 1.2f);
-			twpObj.duration = duray;
+			twpObj.duration = Random.Range(0.5f, 1.2f);
 		}
 	}
 }

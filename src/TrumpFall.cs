@@ -26,8 +26,8 @@ public class TrumpFall : MonoBehaviour {
 		if (bTweenFlg) {
 			bTweenFlg = false;
 			setPosX();
-			setScal();
-			setDuray();
+			setScale();
+			setDuration();
 			
 			twpObj.ResetToBeginning ();
 			twpObj.PlayForward ();
@@ -43,19 +43,18 @@ public class TrumpFall : MonoBehaviour {
 		}
 	}
 	
-	void setScal(){
+	void setScale(){
 		if (!bTweenFlg) {
-			float scal = Random.Range(0.5f, 1.2f);
+			float scale = Random.Range(0.5f, 1.2f);
 			// Scale is uniform in x and y within [0.5, 1.2]. z is set to 0.
-			gameObject.transform.localScale = new Vector3(scal, scal, 0f);
+			gameObject.transform.localScale = new Vector3(scale, scale, 0f);
 		}
 	}
 	
-	void setDuray(){
+	void setDuration(){
 		if (!bTweenFlg) {
 			// A slow fall of 8 to 10.2 seconds, compared with 0.5 to 1.2 seconds for TrumpBgFall.
-			float duray = Random.Range(8f, 10.2f);
-			twpObj.duration = duray;
+			twpObj.duration = Random.Range(8f, 10.2f);
 		}
 	}
 }
