@@ -6,7 +6,7 @@ using MyLibrary.MyDataType;
 /// </summary>
 public class Tutorial05 : MonoBehaviour {
     private GameObject goOkBtn;
-	private UISprite uisObj;
+	private UISprite uisIllust;
 	
 	private int iTapNo;
 	
@@ -16,9 +16,9 @@ public class Tutorial05 : MonoBehaviour {
     void Awake () {
         goOkBtn = gameObject.transform.FindChild("OkBtn").gameObject;
 		
-		uisObj = gameObject.transform.FindChild ("Illust").gameObject.GetComponent<UISprite> ();
+		uisIllust = gameObject.transform.FindChild ("Illust").gameObject.GetComponent<UISprite> ();
 		
-		uisObj.spriteName = "Tutorial_05";
+		uisIllust.spriteName = "Tutorial_05";
 		
 		btm = goOkBtn.GetComponent<BtnMng>();
 	}
@@ -28,7 +28,7 @@ public class Tutorial05 : MonoBehaviour {
 		// Only the first tap does anything. Later taps go to the manager through the rewired
 		// button.
 		if (iTapNo == 1) {
-			uisObj.spriteName = "Tutorial_06";
+			uisIllust.spriteName = "Tutorial_06";
 			btm.BtnTarget = EnumBtnTarget.Manager;
 			btm.strFuncName = "closeTutoPopUp";
 			btm.strArrArg = new string[]{"tuto5"};

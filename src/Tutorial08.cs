@@ -6,7 +6,7 @@ using MyLibrary.MyDataType;
 /// </summary>
 public class Tutorial08 : MonoBehaviour {
     private GameObject goOkBtn;
-	private UISprite uisObj;
+	private UISprite uisIllust;
 	
 	private int iTapNo;
 	
@@ -16,9 +16,9 @@ public class Tutorial08 : MonoBehaviour {
 	void Awake () {
 		goOkBtn = gameObject.transform.FindChild("OkBtn").gameObject;
 		
-		uisObj = gameObject.transform.FindChild ("Illust").gameObject.GetComponent<UISprite> ();
+		uisIllust = gameObject.transform.FindChild ("Illust").gameObject.GetComponent<UISprite> ();
 		
-		uisObj.spriteName = "Tutorial_08";
+		uisIllust.spriteName = "Tutorial_08";
 		
 		btm = goOkBtn.GetComponent<BtnMng>();
 	}
@@ -27,10 +27,10 @@ public class Tutorial08 : MonoBehaviour {
 		iTapNo ++;
 		switch (iTapNo) {
 		case 1:
-			uisObj.spriteName = "Tutorial_09";
+			uisIllust.spriteName = "Tutorial_09";
 			break;
 		case 2:
-			uisObj.spriteName = "Tutorial_10";
+			uisIllust.spriteName = "Tutorial_10";
 			btm.BtnTarget = EnumBtnTarget.Manager;
 			btm.strFuncName = "closeTutoPopUp";
 			btm.strArrArg = new string[]{"tuto8"};
